@@ -1,0 +1,10 @@
+namespace Interfaces.Core.SystemApi
+{
+    /// <summary>
+    /// Returns false when the restart request fails.
+    /// </summary>
+    public interface ISystemRestartApi
+    {
+        bool RestartSystem();
+    }
+}

@@ -1,0 +1,26 @@
+using System.Threading.Tasks;
+
+namespace Interfaces
+{
+    /// <summary>
+    /// Async factory for objects that need no arguments.
+    /// </summary>
+    public interface IFactoryAsync<Tobj>
+    {
+        Task<Tobj> CreateAsync();
+    }
+
+    public interface IFactoryAsync<Tobj, Yargs>
+    {
+        Task<Tobj> CreateAsync(Yargs args);
+    }
+
+    /// <summary>
+    /// The covariant result and contravariant argument let a factory be used with more general
+    /// types.
+    /// </summary>
+    public interface IFactory<out Tobj, in Yargs>
+    {
+        Tobj Create(Yargs args);
+    }
+}

@@ -1,0 +1,12 @@
+namespace Interfaces.Logging
+{
+    /// <summary>
+    /// Ordered by rising severity.
+    /// </summary>
+    public enum LogLevel
+    {
+        INFO,
+        WARNING,
+        ERROR
+    }
+}
