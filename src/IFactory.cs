@@ -10,17 +10,17 @@ namespace Interfaces
         Task<Tobj> CreateAsync();
     }
 
-    public interface IFactoryAsync<Tobj, Yargs>
+    public interface IFactoryAsync<Tobj, Targs>
     {
-        Task<Tobj> CreateAsync(Yargs args);
+        Task<Tobj> CreateAsync(Targs args);
     }
 
     /// <summary>
     /// The covariant result and contravariant argument let a factory be used with more general
     /// types.
     /// </summary>
-    public interface IFactory<out Tobj, in Yargs>
+    public interface IFactory<out Tobj, in Targs>
     {
-        Tobj Create(Yargs args);
+        Tobj Create(Targs args);
     }
 }
